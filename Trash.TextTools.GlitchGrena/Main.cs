@@ -34,8 +34,8 @@ namespace Trash.TextTools.GlitchGrena
                 this.Enabled = false;
                 while (position < length)
                 {
-                    _attaques.Add(new Attaque(reader.ReadBytes(12), (UInt16)(position / 12)));
-                    position += 12;
+                    _attaques.Add(new Attaque(reader.ReadBytes(Attaque.LENGTH), (UInt16)(position / Attaque.LENGTH)));
+                    position += Attaque.LENGTH;
                 }
                 this.Enabled = true;
             }
