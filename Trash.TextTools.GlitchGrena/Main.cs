@@ -197,8 +197,7 @@ namespace Trash.TextTools.GlitchGrena
 
         private List<Attaque> GetAttacksByEffect(Byte effect)
         {
-            IEnumerable<Attaque> result = _attaques.Where(attack => attack.Effect == effect);
-            return result.ToList();
+            return _attaques.Where(attack => attack.Effect == effect).ToList();
         }
 
         /// <summary>
@@ -207,50 +206,42 @@ namespace Trash.TextTools.GlitchGrena
         /// </summary>
         private List<Attaque> GetAttacksByPower(Byte power)
         {
-            IEnumerable<Attaque> result = _attaques.Where(attack => attack.Power >= power);
-            return result.ToList();
+            return _attaques.Where(attack => attack.Power >= power).ToList();
         }
 
         private List<Attaque> GetAttacksByType(Byte type)
         {
-            IEnumerable<Attaque> result = _attaques.Where(attack => attack.Type == type);
-            return result.ToList();
+            return _attaques.Where(attack => attack.Type == type).ToList();
         }
 
         private List<Attaque> GetAttacksByAccuracy(Byte accuracy)
         {
-            IEnumerable<Attaque> result = _attaques.Where(attack => attack.Accuracy >= accuracy);
-            return result.ToList();
+            return _attaques.Where(attack => attack.Accuracy >= accuracy).ToList();
         }
 
         private List<Attaque> GetAttacksByPP(Byte pp)
         {
-            IEnumerable<Attaque> result = _attaques.Where(attack => attack.PP >= pp);
-            return result.ToList();
+            return _attaques.Where(attack => attack.PP >= pp).ToList();
         }
 
         private List<Attaque> GetAttacksByEffectAccuracy(Byte effectAccuracy)
         {
-            IEnumerable<Attaque> result = _attaques.Where(attack => attack.EffectAccuracy == effectAccuracy);
-            return result.ToList();
+            return _attaques.Where(attack => attack.EffectAccuracy == effectAccuracy).ToList();
         }
 
         private List<Attaque> GetAttacksByTargets(Byte targets)
         {
-            IEnumerable<Attaque> result = _attaques.Where(attack => attack.TargetsValue == targets);
-            return result.ToList();
+            return _attaques.Where(attack => attack.TargetsValue == targets).ToList();
         }
 
         private List<Attaque> GetAttacksByPriority(SByte priority)
         {
-            IEnumerable<Attaque> result = _attaques.Where(attack => attack.Priority == priority);
-            return result.ToList();
+            return _attaques.Where(attack => attack.Priority == priority).ToList();
         }
 
         private List<Attaque> GetAttacksByFlags(Byte flags)
         {
-            IEnumerable<Attaque> result = _attaques.Where(attack => attack.FlagsValue == flags);
-            return result.ToList();
+            return _attaques.Where(attack => attack.FlagsValue == flags).ToList();
         }
         #endregion
     }
