@@ -38,26 +38,26 @@ namespace Trash.Galtevel.GlitchGrena
             BothFoes = (1 << 3),
         }
 
-        public static readonly System.Collections.Generic.Dictionary<byte, string> TYPES = new System.Collections.Generic.Dictionary<byte, string>()
+        public static readonly Dictionary<byte, string> TYPES = new Dictionary<byte, string>()
         {  
-			{(byte)0x00, "Normal"},
-			{(byte)0x01, "Combat"},
-			{(byte)0x02, "Vol"},
-			{(byte)0x03, "Poison"},
-			{(byte)0x04, "Sol"},
-			{(byte)0x05, "Roche"},
-			{(byte)0x06, "Insecte"},
-			{(byte)0x07, "Spectre"},
-			{(byte)0x08, "Acier"},
-			{(byte)0x09, "???"},
-			{(byte)0x0A, "Feu"},
-			{(byte)0x0B, "Eau"},
-			{(byte)0x0C, "Plante"},
-			{(byte)0x0D, "Électrique"},
-			{(byte)0x0E, "Psy"},
-			{(byte)0x0F, "Glace"},
-			{(byte)0x10, "Dragon"},
-			{(byte)0x11, "Ténèbres"},
+			{0x00, "Normal"},
+			{0x01, "Combat"},
+			{0x02, "Vol"},
+			{0x03, "Poison"},
+			{0x04, "Sol"},
+			{0x05, "Roche"},
+			{0x06, "Insecte"},
+			{0x07, "Spectre"},
+			{0x08, "Acier"},
+			{0x09, "???"},
+			{0x0A, "Feu"},
+			{0x0B, "Eau"},
+			{0x0C, "Plante"},
+			{0x0D, "Électrique"},
+			{0x0E, "Psy"},
+			{0x0F, "Glace"},
+			{0x10, "Dragon"},
+			{0x11, "Ténèbres"},
         };
 
         /// <summary>Longueur de la table de données par attaque</summary>
@@ -168,7 +168,7 @@ namespace Trash.Galtevel.GlitchGrena
             // Bit i of byte 6 lands in TargetsArray[i], with bit 0 first, so index 4 matches the
             // Self value (1 << 4). All eight bits are kept, even those no TARGET member names.
             for (int i = 0; i < TargetsArray.Length; i++)
-                TargetsArray[i] = (((attaque[6] >> i) & 1) == 1) ? true : false;
+                TargetsArray[i] = ((attaque[6] >> i) & 1) == 1;
             TargetsValue = attaque[6];
             // Byte 7 holds a two's-complement value: 0x00..0x7F stay as is and 0x80..0xFF map to
             // -128..-1, so 0xFF gives -1 and 0xFA gives -6.
@@ -177,7 +177,7 @@ namespace Trash.Galtevel.GlitchGrena
             // Bit i of byte 8 lands in FlagsArray[i], so indices 0..5 line up with FLAGS. Indices
             // 6 and 7 keep bits that FLAGS has no text for.
             for (int i = 0; i < FlagsArray.Length; i++)
-                FlagsArray[i] = (((attaque[8] >> i) & 1) == 1) ? true : false;
+                FlagsArray[i] = ((attaque[8] >> i) & 1) == 1;
             FlagsValue = attaque[8];
             // Bytes 9..11 are copied into a new array so that the whole record is kept, although
             // nothing here reads them.
