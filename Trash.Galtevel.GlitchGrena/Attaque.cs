@@ -172,7 +172,7 @@ namespace Trash.Galtevel.GlitchGrena
             TargetsValue = attaque[6];
             // Byte 7 holds a two's-complement value: 0x00..0x7F stay as is and 0x80..0xFF map to
             // -128..-1, so 0xFF gives -1 and 0xFA gives -6.
-            Priority = (attaque[7] > 127) ? (sbyte)(attaque[7] - 256) : (sbyte)attaque[7];
+            Priority = (sbyte)attaque[7];
             FlagsArray = new bool[8];
             // Bit i of byte 8 lands in FlagsArray[i], so indices 0..5 line up with FLAGS. Indices
             // 6 and 7 keep bits that FLAGS has no text for.
