@@ -6,7 +6,7 @@ namespace Trash.Galtevel.GlitchGrena
     public class Attaque
     {
         [Flags]
-        public enum TARGET : int
+        public enum TARGET
         {
             /// <summary>
             /// Affecte les alliés et les ennemis
